@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Aspose.Cells;
 
 /// <summary>
 /// Extension helper on List&lt;T&gt;; an empty list yields default(T), which is indistinguishable

@@ -1,4 +1,3 @@
-using ActiveUp.Net.Mail;
 using TBLibrary;
 namespace TransferLibrary
 {

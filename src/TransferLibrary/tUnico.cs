@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 using HtmlAgilityPack;
 using TBLibrary;
 using System.Linq;
-using ActiveUp.Net.Mail;
 using ExcelDataReader;
 using TransferLibrary.ServicePolice;
 using System.IO.Compression;
@@ -239,8 +238,9 @@ namespace TransferLibrary
 
 
                     // currentPolice must already point to the policy being fetched. pdftransfer
-                    // sets it right before each call.
+                    // sets it right before each call, and reads PoliceURL after the loop.
                     currentPolice.Dokuman = dosyaAdi;
+                    currentPolice.PoliceURL = link;
 
                     PoliceEklerSurregate polek = new PoliceEklerSurregate();
                     polek.PoliceID = currentPolice.PolId;
@@ -367,9 +367,9 @@ namespace TransferLibrary
             {
                 responseString = rd.ReadToEnd();
 
-                // IndexOf("|", sisindex) finds the pipe inside "sis|" itself. For "ab sis|X|",
-                // sisindex = 3, sonindex = 6, and the result is "sis".
-                int sisindex = responseString.IndexOf("sis|");
+                // The token stands between "sis|" and the next "|". For "ab sis|X|", sisindex = 7,
+                // sonindex = 8, and the result is "X".
+                int sisindex = responseString.IndexOf("sis|") + 4;
                 int sonindex = responseString.IndexOf("|", sisindex);
                 __coolite = responseString.Substring(sisindex, sonindex-sisindex);
 
