@@ -11,15 +11,8 @@ namespace TBLibrary
 
         public static string Log(int durum)
         {
-            switch ((enumDurum)durum)
-            {
-                case enumDurum.PdfAlma:
-                    return DateTime.Now.ToString() + " poliçe PDF dokümanı alınıyor.";
-                case enumDurum.Hata:
-                    return DateTime.Now.ToString() + " aktarım sırasında hata oluştu.";
-                default:
-                    return DateTime.Now.ToString() + " bilinmeyen durum: " + durum.ToString();
-            }
+            string mesaj = (enumDurum)durum == enumDurum.PdfAlma ? " poliçe PDF dokümanı alınıyor." : " aktarım sırasında hata oluştu.";
+            return DateTime.Now.ToString() + mesaj;
         }
     }
 }
