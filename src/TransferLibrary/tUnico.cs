@@ -191,6 +191,7 @@ namespace TransferLibrary
             
             request.Headers.Add("Accept-Language: tr-TR");
             request.Headers.Add("Accept-Encoding: gzip, deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             request.Headers.Add("Cache-Control: no-cache");
             request.Headers.Add("DNT: 1");
             

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
@@ -231,6 +232,17 @@ namespace Portal
 
         static void Yaz(HttpListenerContext ctx, int durum, string tur, byte[] govde)
         {
+            // Like the portal's web server, it compresses the answer when the request accepts gzip.
+            if ((ctx.Request.Headers["Accept-Encoding"] ?? string.Empty).Contains("gzip"))
+            {
+                MemoryStream sikistirilmis = new MemoryStream();
+                using (GZipStream gzip = new GZipStream(sikistirilmis, CompressionLevel.Optimal))
+                {
+                    gzip.Write(govde, 0, govde.Length);
+                }
+                govde = sikistirilmis.ToArray();
+                ctx.Response.AddHeader("Content-Encoding", "gzip");
+            }
             ctx.Response.StatusCode = durum;
             ctx.Response.ContentType = tur;
             ctx.Response.ContentLength64 = govde.Length;
