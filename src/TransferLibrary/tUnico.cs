@@ -204,6 +204,7 @@ namespace TransferLibrary
             var response = request.GetResponse();
             var headers = response.Headers;
             string responseString = new StreamReader(response.GetResponseStream()).ReadToEnd();
+            response.Close();
 
             try
             {
@@ -285,7 +286,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// Signs in, reads the collections page and report, and then imports the collections. It
-        /// returns the tahsilat list even when a step fails.
+        /// returns the tahsilat list even when a step fails, and log then tells the error.
         /// </summary>
         public List<TahsilatHavuzuSurregate> tahsilattransfer()
         {
@@ -311,7 +312,10 @@ namespace TransferLibrary
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                this.rdu(Durum.Log((int)Durum.enumDurum.Hata), ex.Message);
+            }
 
             return tahsilat;
         }
