@@ -453,31 +453,31 @@ namespace TransferLibrary
                 var recordpos = responseString.IndexOf("ReportEngine.Parameters.Bo");
                 // The start is 8 characters into the "&amp;quot;" match, and the name runs up to
                 // the next "pdf".
-                var hhhh = responseString.IndexOf("&amp;quot;", recordpos) + 8;
-                var gggg = responseString.IndexOf("pdf", hhhh);
-                bolgeAdi = HttpUtility.UrlEncode(responseString.Substring(hhhh, gggg - hhhh));
+                var nameStart = responseString.IndexOf("&amp;quot;", recordpos) + 8;
+                var nameEnd = responseString.IndexOf("pdf", nameStart);
+                bolgeAdi = HttpUtility.UrlEncode(responseString.Substring(nameStart, nameEnd - nameStart));
 
 
-                var recordpos2 = responseString.IndexOf("<\\/IconScriptOrFormula>", gggg) - 2;
+                var recordpos2 = responseString.IndexOf("<\\/IconScriptOrFormula>", nameEnd) - 2;
                 // The number starts one character after the start of "pdf" and has length
-                // recordpos2 - gggg + 1. For example, gggg = 100 and the closing tag at 120 give
+                // recordpos2 - nameEnd + 1. For example, nameEnd = 100 and the closing tag at 120 give
                 // recordpos2 = 118, start 101 and length 19.
-                bolgeNo = responseString.Substring(gggg + 1, recordpos2 - gggg+1);
+                bolgeNo = responseString.Substring(nameEnd + 1, recordpos2 - nameEnd+1);
 
                 
 
 
 
                 // The same pattern as the region block, anchored on the agency parameter. It
-                // reuses hhhh and gggg, so the region values must already be taken.
+                // reuses nameStart and nameEnd, so the region values must already be taken.
                 recordpos = responseString.IndexOf("ReportEngine.Parameters.Ac");
-                hhhh = responseString.IndexOf("&amp;quot;", recordpos) + 8;
-                gggg = responseString.IndexOf("pdf", hhhh);
-                acenteAdi = HttpUtility.UrlEncode(responseString.Substring(hhhh, gggg - hhhh));
+                nameStart = responseString.IndexOf("&amp;quot;", recordpos) + 8;
+                nameEnd = responseString.IndexOf("pdf", nameStart);
+                acenteAdi = HttpUtility.UrlEncode(responseString.Substring(nameStart, nameEnd - nameStart));
 
 
-                recordpos2 = responseString.IndexOf("<\\/IconScriptOrFormula>", gggg) - 2;
-                acenteNo = responseString.Substring(gggg + 1, recordpos2-gggg+1);
+                recordpos2 = responseString.IndexOf("<\\/IconScriptOrFormula>", nameEnd) - 2;
+                acenteNo = responseString.Substring(nameEnd + 1, recordpos2-nameEnd+1);
 
 
                 return responseString;
