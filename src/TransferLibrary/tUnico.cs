@@ -490,7 +490,7 @@ namespace TransferLibrary
         /// Maps a report column header to a column slot, and returns -1 for unknown headers. Two
         /// headers share slot 4, and no header maps to 15.
         /// </summary>
-        private int ParseStatusCode(string baslik)
+        private int TahsilatSutunu(string baslik)
         {
             int sonuc = -1;
             switch (baslik)
@@ -559,7 +559,7 @@ namespace TransferLibrary
         /// Maps a report column header to a column slot. Unknown headers return 0, and no header
         /// maps to 0, so 0 means the header was not matched.
         /// </summary>
-        private int ParseAgencyCode(string baslik)
+        private int PoliceSutunu(string baslik)
         {
             int sonuc = 0;
             switch (baslik)
