@@ -3,7 +3,7 @@ namespace TransferLibrary
 {
     public partial class tQuick
     {
-        private bool olp(Newtonsoft.Json.Linq.JToken token, string key)
+        private bool alanVar(Newtonsoft.Json.Linq.JToken token, string key)
         {
             // A JSON null value still counts as present; null checks precede indexing.
             if (token != null && key != null && token[key] != null)
