@@ -299,22 +299,22 @@ namespace TransferLibrary
                 // URL.
                 TahsilatMenu();
                 TahsilatReport();
-                this.rec();
+                this.tahsilatOku();
                 // New collections are imported only when some were found. Otherwise, if rows were
                 // read, the status reports that none are new.
                 if (tahsilat.Count > 0)
                 {
-                    this.red();
+                    this.tahsilatAktar();
                 }
                 else if (IsOkunan > 0)
                 {
-                    this.rdu(IsOkunan.ToString() + "tahsilat bulunmuştur. Yeni tahsilat bulunmamaktadır.", string.Empty);
+                    this.durumYaz(IsOkunan.ToString() + "tahsilat bulunmuştur. Yeni tahsilat bulunmamaktadır.", string.Empty);
                 }
 
             }
             catch (Exception ex)
             {
-                this.rdu(Durum.Log((int)Durum.enumDurum.Hata), ex.Message);
+                this.durumYaz(Durum.Log((int)Durum.enumDurum.Hata), ex.Message);
             }
 
             return tahsilat;
