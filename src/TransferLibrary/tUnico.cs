@@ -51,7 +51,7 @@ namespace TransferLibrary
 
             }
 
-            catch (Exception ex)
+            catch (Exception)
             {
                 log = Durum.Log((int)Durum.enumDurum.Hata);
                 barDurum.Durum++;
@@ -109,7 +109,6 @@ namespace TransferLibrary
 
             var response = request.GetResponse();
             string responseString;
-            var headers = response.Headers;
             using (StreamReader rd = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
             {
                 responseString = rd.ReadToEnd();
@@ -202,7 +201,6 @@ namespace TransferLibrary
             stream.Write(data, 0, data.Length);
             stream.Close();
             var response = request.GetResponse();
-            var headers = response.Headers;
             string responseString = new StreamReader(response.GetResponseStream()).ReadToEnd();
             response.Close();
 
@@ -228,10 +226,9 @@ namespace TransferLibrary
 
                     link = responseString.Substring(i, lensonrasi - i);
 
-                    // Combining a single path returns the temp path unchanged, and that path ends
-                    // with a separator. The file name is appended straight after it, and ".pdf" is
-                    // added back to the name.
-                    string dosyaAdi = Path.Combine(new[] { Path.GetTempPath() }) + Path.GetFileNameWithoutExtension(link) + ".pdf";
+                    // The temp path ends with a separator. The file name is appended straight after
+                    // it, and ".pdf" is added back to the name.
+                    string dosyaAdi = Path.GetTempPath() + Path.GetFileNameWithoutExtension(link) + ".pdf";
 
                     using (WebClient webClient = new WebClient())
                     {
@@ -367,7 +364,6 @@ namespace TransferLibrary
 
             var response = request.GetResponse();
             string responseString;
-            var headers = response.Headers;
             using (StreamReader rd = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding("ISO-8859-9")))
             {
                 responseString = rd.ReadToEnd();
@@ -441,7 +437,6 @@ namespace TransferLibrary
 
             var response = request.GetResponse();
             string responseString;
-            var headers = response.Headers;
             using (StreamReader rd = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
             {
                 // CDATA openers are removed so that the marker searches below work on plain text.
